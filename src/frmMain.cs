@@ -402,7 +402,7 @@ namespace Favourites_Bar
             }
             catch (IOException io)
             {
-                MessageBox.Show("File RFavMConfig.txt is not available. Commands will not function", "Check Config File");
+                MessageBox.Show("File FavMConfig.txt is not available. Commands will not function", "Check Config File");
                 throw new Exception();
             }
             catch (Exception ex)
