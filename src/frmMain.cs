@@ -355,9 +355,10 @@ namespace Favourites_Bar
         /// </summary>
         public static void ConfigMagic()
         {
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(new FileStream("FavMConfig.txt", FileMode.Open, FileAccess.Read));
+                sr = new StreamReader(new FileStream("FavMConfig.txt", FileMode.Open, FileAccess.Read));
                 ArrayList magicButtons = new ArrayList();
                 int totalRead = 0;
                 string row;
@@ -409,6 +410,10 @@ namespace Favourites_Bar
             {
                 MessageBox.Show("The data in Config file is not configured properly.", "Check Config File");
                 throw new Exception();
+            }
+            finally
+            {
+                if (sr != null) sr.Close();
             }
 
         }
@@ -539,6 +544,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb1;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -556,6 +562,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb2;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -572,6 +579,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb3;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -588,6 +596,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb4;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -604,6 +613,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb5;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -620,6 +630,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb6;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -651,6 +662,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb8;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -667,6 +679,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb9;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -683,6 +696,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb10;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -700,6 +714,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb11;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -716,6 +731,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb12;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
@@ -733,6 +749,7 @@ namespace Favourites_Bar
                 p = new Process();
                 p.StartInfo.FileName = tb13;
                 p.Start();
+                p.Dispose();
             }
             catch
             {
