@@ -338,7 +338,7 @@ namespace Favourites_Bar
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Favourites Magic Bar";
             this.toolTip1.SetToolTip(this, "Word");
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.toolStrip2.ResumeLayout(false);
@@ -422,7 +422,7 @@ namespace Favourites_Bar
         /// The close timer starts only after the config loads, and a config failure exits before
         /// the bar is usable.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             try
             { 
