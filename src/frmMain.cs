@@ -362,7 +362,7 @@ namespace Favourites_Bar
                 ArrayList magicButtons = new ArrayList();
                 int totalRead = 0;
                 string row;
-                string[] colums;
+                string[] columns;
                 magicBtn favBtn;
 
                 // All lines are read before the count is checked, so a long file is read in full
@@ -374,11 +374,11 @@ namespace Favourites_Bar
                     // Text after a third comma is dropped, so a command or tooltip cannot contain
                     // a comma. A line with fewer than three fields throws an index error, which
                     // lands in the general catch below.
-                    colums = row.Split(new char[] { ',' });
+                    columns = row.Split(new char[] { ',' });
                     favBtn = new magicBtn();
-                    favBtn.LineNo = colums[0];
-                    favBtn.Command = colums[1];
-                    favBtn.Tooltip = colums[2];
+                    favBtn.LineNo = columns[0];
+                    favBtn.Command = columns[1];
+                    favBtn.Tooltip = columns[2];
                     magicButtons.Add(favBtn);
                 }
                 sr.Close();
