@@ -401,12 +401,12 @@ namespace Favourites_Bar
                     }
                 }
             }
-            catch (IOException io)
+            catch (IOException)
             {
                 MessageBox.Show("File FavMConfig.txt is not available. Commands will not function", "Check Config File");
                 throw new Exception();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("The data in Config file is not configured properly.", "Check Config File");
                 throw new Exception();
