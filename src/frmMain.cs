@@ -386,7 +386,7 @@ namespace Favourites_Bar
                 // Exactly 14 rows are required because the copy loop below writes into fixed
                 // 14-slot arrays. This exception is caught by the general catch, which shows the
                 // "not configured properly" message.
-                if (totalRead < 14 || totalRead > 14)
+                if (totalRead != 14)
                 {
                     throw new Exception("Check Config file. Total Rows should be 14");
                 }
@@ -449,7 +449,7 @@ namespace Favourites_Bar
         /// </summary>
         private static void timer_Tick(object sender, EventArgs e)
         {
-            if (magicStop == true)
+            if (magicStop)
             {
                 Application.Exit();
             }
