@@ -461,7 +461,7 @@ namespace Favourites_Bar
         /// </summary>
         public void AssignToolTip()
         {
-            #region toolsPart1
+            #region AssignToolTips
 
             // Assign the tooltip and command to button
             btnTb1.ToolTipText = toolTipArray[0];
